@@ -70,8 +70,24 @@ namespace Config {
 			return (String)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
 		}
 
+		static void Choose(String button) {
+			Find<Button>("Configuration", button).PerformClick();
+		}
+
 		static void Close(String window) {
 			Window(window).Close();
+		}
+
+		/// <summary>
+		/// Which of the eight outputs the pictograms show closed, as "1.3....." for 0x05.
+		/// </summary>
+		static String Picto() {
+			return String.Concat(Enumerable.Range(1, 8).Select(n => Find<PictureBox>("Module", "closed" + n).Visible
+				&& !Find<PictureBox>("Module", "open" + n).Visible ? n.ToString() : "."));
+		}
+
+		String[] Written() {
+			return File.ReadAllLines(outputs);
 		}
 
 		[Test]
@@ -102,6 +118,83 @@ namespace Config {
 			});
 			Assert.AreEqual("Aucune carte PI12 n'a été trouvée", message);
 			Assert.IsFalse(chosen);
+		}
+
+		[Test]
+		public void ChoosingASlotOpensItsModuleWindow() {
+			String title = null, description = null;
+			Start(() => Choose("button4"), () => {
+				title = Window("Module").Text;
+				description = Find<Label>("Module", "label1").Text;
+				Close("Module");
+			}, () => Close("Configuration"));
+			Assert.AreEqual("Module numérique - RD05 en D", title);
+			Assert.AreEqual("8 entrées/sorties 24 V", description);
+		}
+
+		[Test]
+		public void OutputsFollowTheButtons() {
+			String bits = null, all = null;
+			Start(() => Choose("button1"),
+				() => { Find<CheckBox>("Module", "checkBox1").Checked = true; Find<CheckBox>("Module", "checkBox3").Checked = true; bits = Picto(); },
+				() => { Find<CheckBox>("Module", "checkBox9").Checked = true; all = Picto() + Find<CheckBox>("Module", "checkBox2").Checked; },
+				() => { Find<CheckBox>("Module", "checkBox9").Checked = false; Find<CheckBox>("Module", "checkBox2").Checked = true; },
+				() => Close("Module"), () => Close("Configuration"));
+			Assert.AreEqual("1.3.....", bits);
+			Assert.AreEqual("12345678True", all);
+			Assert.AreEqual(new[] { "A RD02 00", "A RD02 01", "A RD02 05", "A RD02 FF", "A RD02 00", "A RD02 02", "A RD02 00" }, Written());
+		}
+
+		[Test]
+		public void InputsShowInThePictograms() {
+			String bits = null;
+			Boolean buttons = true;
+			File.WriteAllText(inputs, "5");
+			Start(() => Choose("button2"), () => {
+				bits = Picto();
+				buttons = Find<CheckBox>("Module", "checkBox1").Visible;
+				Close("Module");
+			}, () => Close("Configuration"));
+			Assert.AreEqual("1.3.....", bits);
+			Assert.IsFalse(buttons);
+		}
+
+		[Test]
+		public void InterruptsAreCountedAndReset() {
+			String counted = null, reset = null;
+			File.WriteAllText(inputs, "0");
+			Start(() => Choose("button2"),
+				() => { Find<CheckBox>("Module", "checkBox9").Checked = true; Find<CheckBox>("Module", "checkBox9").Checked = false; },
+				() => File.WriteAllText(inputs, "1"),
+				() => File.WriteAllText(inputs, "129"),
+				() => { counted = Find<Label>("Module", "label5").Text; Find<CheckBox>("Module", "checkBox9").Checked = true; },
+				() => Find<CheckBox>("Module", "checkBox9").Checked = false,
+				() => { reset = Find<Label>("Module", "label5").Text; Close("Module"); },
+				() => Close("Configuration"));
+			Assert.AreEqual("2", counted);
+			Assert.AreEqual("0", reset);
+		}
+
+		/// <summary>
+		/// Once Home has closed, the module window's writes and reads fail with its messages, and a
+		/// failed read stops the polling.
+		/// </summary>
+		[Test]
+		public void ClosingReleasesTheCard() {
+			String write = null, read = null;
+			Boolean again = true;
+			Start(() => Close("Configuration"));
+			Device.Instance.origin = "A";
+			Device.Instance.type = 6;
+			Run(() => new Digit().ShowDialog(), new Action[] { () => write = CloseMessage(), () => Close("Module"), () => CloseMessage() });
+			Device.Instance.origin = "B";
+			Device.Instance.type = 5;
+			Run(() => new Digit().ShowDialog(), new Action[] { () => read = CloseMessage(),
+				() => again = Application.OpenForms.Cast<Form>().Any(f => f.Text == "RaldaVia PI12"), () => Close("Module") });
+			Assert.AreEqual("Erreur d'écriture sur le module RD02", write);
+			Assert.AreEqual("Erreur de lecture sur le module RD01", read);
+			Assert.IsFalse(again);
+			Assert.IsEmpty(Written());
 		}
 	}
 }
