@@ -40,11 +40,14 @@ namespace Config {
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 400;
 			timer.Tick += delegate {
-				if ( i == steps.Length ) return;
-				Action step = steps[i++];
-				SynchronizationContext.Current.Post(delegate {
+				// From five ticks after the last step, whatever is still open fails the test and is closed.
+				Action step = i < steps.Length ? steps[i] : () => Assert.Fail("A window stayed open");
+				if ( i++ < steps.Length || i > steps.Length + 5 ) SynchronizationContext.Current.Post(delegate {
 					try { step(); }
-					catch ( Exception e ) { failure = failure ?? e; Application.Exit(); }
+					catch ( Exception e ) {
+						failure = failure ?? e;
+						foreach ( Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray() ) f.Close();
+					}
 				}, null);
 			};
 			timer.Start();
