@@ -96,8 +96,7 @@ int PI12_RD01_entrees(uint8_t hCard, int iSlot, uint8_t *cVal8bit) {
 	if ( !valid(hCard, iSlot) || strcmp(codes[iSlot - 1], "RD01") )
 		return 0;
 	if ( path && (f = fopen(path, "r")) ) {
-		if ( fscanf(f, "%u", &value) != 1 )
-			value = 0;
+		fscanf(f, "%u", &value); /* leaves 0 where the file holds no number */
 		fclose(f);
 	}
 	*cVal8bit = value;
