@@ -141,7 +141,7 @@ namespace Config
         /// <summary>
         /// Same buffer contract as PI12_name_is: caller allocates aDesc and passes its size.
         /// </summary>
-        [DllImport("PI12.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        [DllImport("Pi12.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         internal static extern bool PI12_description_is(Byte hCard, MODULE_Slots iSlot, Byte[] aDesc, UInt32 iLen);
 
         // ************************************
