@@ -42,10 +42,10 @@ namespace Config {
 					break;
 			}
 			
-			// Type 5 is the input module: the output buttons are hidden, Tout becomes the IRQ
+			// RD01 is the input module: the output buttons are hidden, Tout becomes the IRQ
 			// reset and timer1 polls the inputs. Other types drive relays and start with every
 			// output cleared, so the hardware matches the unchecked buttons.
-			if ( Device.Instance.type == 5 ) {
+			if ( Device.Instance.type == (uint)Device.MODULE_Type.RD01 ) {
 				checkBox1.Visible = false;
 				checkBox2.Visible = false;
 				checkBox3.Visible = false;
@@ -89,7 +89,7 @@ namespace Config {
 		}
 
 		private void checkBox9_CheckedChanged(object sender, EventArgs e) {
-			if ( Device.Instance.type == 5 ) {
+			if ( Device.Instance.type == (uint)Device.MODULE_Type.RD01 ) {
 				// Unchecking IRQ resets the interrupt counter that the timer shows in label5.
 				if ( !checkBox9.Checked ) {
 					Device.Instance.iNumIrq = 0;
@@ -152,19 +152,19 @@ namespace Config {
 			Boolean b = false;
 
 			switch ( Device.Instance.type ) {
-				case 6 :
+				case (uint)Device.MODULE_Type.RD02 :
 					b = Pi12Wrapper.PI12_RD02_sorties(Device.Instance.hCard, iSlot, iValue);
 					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD02", "RaldaVia PI12");
 					break;
-				case 7 :
+				case (uint)Device.MODULE_Type.RD03 :
 					b = Pi12Wrapper.PI12_RD03_sorties(Device.Instance.hCard, iSlot, iValue);
 					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD03", "RaldaVia PI12");
 					break;
-				case 8 :
+				case (uint)Device.MODULE_Type.RD04 :
 					b = Pi12Wrapper.PI12_RD04_sorties(Device.Instance.hCard, iSlot, iValue);
 					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD04", "RaldaVia PI12");
 					break;
-				case 9 :
+				case (uint)Device.MODULE_Type.RD05 :
 					b = Pi12Wrapper.PI12_RD05_sorties(Device.Instance.hCard, iSlot, iValue);
 					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD05", "RaldaVia PI12");
 					break;
