@@ -149,24 +149,22 @@ namespace Config {
 		/// refreshes the pictograms.
 		/// </summary>
 		private void WriteOutputs() {
-			Boolean b = false;
-
 			switch ( Device.Instance.type ) {
 				case (uint)Device.MODULE_Type.RD02 :
-					b = Pi12Wrapper.PI12_RD02_sorties(Device.Instance.hCard, iSlot, iValue);
-					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD02", "RaldaVia PI12");
+					if ( !Pi12Wrapper.PI12_RD02_sorties(Device.Instance.hCard, iSlot, iValue) )
+						MessageBox.Show("Erreur d'écriture sur le module RD02", "RaldaVia PI12");
 					break;
 				case (uint)Device.MODULE_Type.RD03 :
-					b = Pi12Wrapper.PI12_RD03_sorties(Device.Instance.hCard, iSlot, iValue);
-					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD03", "RaldaVia PI12");
+					if ( !Pi12Wrapper.PI12_RD03_sorties(Device.Instance.hCard, iSlot, iValue) )
+						MessageBox.Show("Erreur d'écriture sur le module RD03", "RaldaVia PI12");
 					break;
 				case (uint)Device.MODULE_Type.RD04 :
-					b = Pi12Wrapper.PI12_RD04_sorties(Device.Instance.hCard, iSlot, iValue);
-					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD04", "RaldaVia PI12");
+					if ( !Pi12Wrapper.PI12_RD04_sorties(Device.Instance.hCard, iSlot, iValue) )
+						MessageBox.Show("Erreur d'écriture sur le module RD04", "RaldaVia PI12");
 					break;
 				case (uint)Device.MODULE_Type.RD05 :
-					b = Pi12Wrapper.PI12_RD05_sorties(Device.Instance.hCard, iSlot, iValue);
-					if ( !b ) MessageBox.Show("Erreur d'écriture sur le module RD05", "RaldaVia PI12");
+					if ( !Pi12Wrapper.PI12_RD05_sorties(Device.Instance.hCard, iSlot, iValue) )
+						MessageBox.Show("Erreur d'écriture sur le module RD05", "RaldaVia PI12");
 					break;
 			}
 
