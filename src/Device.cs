@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Config
 {
-    // pour tout savoir sur les usines  singletons: http://msdn.microsoft.com/en-us/library/ff650878.aspx
+    // pour tout savoir sur les usines à singletons: http://msdn.microsoft.com/en-us/library/ff650878.aspx
     public sealed class Device
     {
         // type module
@@ -45,7 +45,7 @@ namespace Config
             D = 0x44
         };
 
-        // singleton : met une instance de la classe  disposition
+        // singleton : met une instance de la classe à disposition
         private static readonly Device instance = new Device();
         /// <summary>
         /// Raw driver codes are stored as uint rather than the enums, so cast to MODULE_Type or
@@ -78,7 +78,7 @@ namespace Config
         static Device()
         {
         }
-        // empche la cration de cet objet par une instanciation de l'extrieur 
+        // empêche la création de cet objet par une instanciation de l'extérieur 
         private Device()
         {
         }
@@ -100,7 +100,7 @@ namespace Config
         }
         #endregion
 
-        #region "mthodes"
+        #region "méthodes"
         /// <summary>
         /// Gives direct access to Desc, index 0..4.
         /// </summary>
@@ -111,7 +111,7 @@ namespace Config
         }
         #endregion
 
-        #region "Vraies Proprits"
+        #region "Vraies Propriétés"
         public uint bus
         {
             get { return _bus; }

@@ -21,15 +21,15 @@ namespace Config
             /// All driver errors share the 0xE0550000 base and differ in the low word, so
             /// PI12_ERROR_USED_MEMPORTS is 0xE0550001 and PI12_ERROR_LAST is 0xE0550011.
             /// </summary>
-            PI12_ERROR_INVALID_PARAMETERS = 0xE0550000 + 0,// vous indiquez o appelez la bibliothque avec certaines valeurs incorrectes en entre   
-            PI12_ERROR_USED_MEMPORTS = 0xE0550000 + 1, // un des ports (de la carte ou de ladresse mmoire associe) est dj utilis par un autre programme        
-            PI12_ERROR_USED_INTERRUPT = 0xE0550000 + 2,// linterruption indique est dj utilise      
+            PI12_ERROR_INVALID_PARAMETERS = 0xE0550000 + 0,// vous indiquez où appelez la bibliothèque avec certaines valeurs incorrectes en entrée   
+            PI12_ERROR_USED_MEMPORTS = 0xE0550000 + 1, // un des ports (de la carte ou de l'adresse mémoire associée) est déjà utilisé par un autre programme        
+            PI12_ERROR_USED_INTERRUPT = 0xE0550000 + 2,// l'interruption indiquée est déjà utilisée      
             PI12_ERROR_NOT_LOCKED = 0xE0550000 + 3,// interne,   
             PI12_ERROR_TOO_MANY_LOCKS = 0xE0550000 + 4,// interne,   
             PI12_ERROR_INVALID_HANDLE = 0xE0550000 + 5,// interne,  
-            PI12_NO_BOARD = 0xE0550000 + 6,// une carte PI12 a disparu (mise hors tension, problme sur le bus)  
-            PI12_ERROR_USED_RESOURCES = 0xE0550000 + 7,// lors de la tentative de dfinition de la carte, il reste des ressources rserves  
-            PI12_ERROR_UNSUPPORTED = 0xE0550000 + 8,// fonction non supporte dans la version actuelle     
+            PI12_NO_BOARD = 0xE0550000 + 6,// une carte PI12 a disparu (mise hors tension, problème sur le bus)  
+            PI12_ERROR_USED_RESOURCES = 0xE0550000 + 7,// lors de la tentative de définition de la carte, il reste des ressources réservées  
+            PI12_ERROR_UNSUPPORTED = 0xE0550000 + 8,// fonction non supportée dans la version actuelle     
             PI12_ERROR_BAD_CARD_NUMBER = 0xE0550000 + 9,// interne,  
             PI12_ERROR_BAD_MODULE = 0xE0550000 + 10,// interne,  
             PI12_ERROR_BAD_SLOT_NUMBER = 0xE0550000 + 11,// interne,  
@@ -112,7 +112,7 @@ namespace Config
 
         #region DLL Fonctions "MODULES"
         // ************************************
-        // Fonctions "MODULES" gnriques PI12
+        // Fonctions "MODULES" génériques PI12
         [DllImport("Pi12.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         internal static extern bool PI12_type_is(Byte hCard, MODULE_Slots iSlot, out UInt32 iType);
 
@@ -245,7 +245,7 @@ namespace Config
         internal static extern bool PI12_RC01_valeur(Byte hCard, MODULE_Slots iSlot, out UInt32 cVal32bit);
 
         // ************************************
-        // Carte module RC02: Frequencmtre 32-bit
+        // Carte module RC02: Fréquencemètre 32-bit
         [DllImport("Pi12.dll")]
         internal static extern bool PI12_RC02_ctrl(Byte hCard, MODULE_Slots iSlot, UInt32 iFrequency, Byte cFrameSize, bool bGray);
 
@@ -256,7 +256,7 @@ namespace Config
         internal static extern bool PI12_RC02_valeur(Byte hCard, MODULE_Slots iSlot, out UInt32 cVal32bit);
 
         // ************************************
-        // Carte module RC03: Gnrateur dimpulsions 32-bit
+        // Carte module RC03: Générateur d'impulsions 32-bit
         [DllImport("Pi12.dll")]
         internal static extern bool PI12_RC03_ctrl(Byte hCard, MODULE_Slots iSlot, Byte cCtrlMask);
 
@@ -273,7 +273,7 @@ namespace Config
         internal static extern bool PI12_RC03_valeur(Byte hCard, MODULE_Slots iSlot, out UInt32 cVal32bit);
 
         // ************************************
-        // Carte module RD01 : 8 entres logiques
+        // Carte module RD01 : 8 entrées logiques
         [DllImport("Pi12.dll")]
         internal static extern bool PI12_RD01_entrees(Byte hCard, MODULE_Slots iSlot, out Byte cVal8bit);
 
@@ -283,7 +283,7 @@ namespace Config
         internal static extern bool PI12_RD02_sorties(Byte hCard, MODULE_Slots iSlot, Byte cVal8bit);
 
         // ************************************
-        // Carte module RD03 : 8 sorties logiques lectronique
+        // Carte module RD03 : 8 sorties logiques électronique
         [DllImport("Pi12.dll")]
         internal static extern bool PI12_RD03_sorties(Byte hCard, MODULE_Slots iSlot, Byte cVal8bit);
 
@@ -293,7 +293,7 @@ namespace Config
         internal static extern bool PI12_RD04_sorties(Byte hCard, MODULE_Slots iSlot, Byte cVal8bit);
 
         // ************************************
-        // Carte module RD05 : 8 entres / sorties logiques 24V (ou contact sec)
+        // Carte module RD05 : 8 entrées / sorties logiques 24V (ou contact sec)
         [DllImport("Pi12.dll")]
         internal static extern bool PI12_RD05_init(Byte hCard, MODULE_Slots iSlot, Byte cIniES, Byte cIniIT);
 
